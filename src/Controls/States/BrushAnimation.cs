@@ -39,8 +39,6 @@ internal sealed class BrushAnimation : AnimationTimeline
 
     public override Type TargetPropertyType => typeof(Brush);
 
-    public override bool IsDestinationDefault => To is null;
-
     protected override Freezable CreateInstanceCore() => new BrushAnimation();
 
     public override object? GetCurrentValue(object? defaultOriginValue, object? defaultDestinationValue, AnimationClock animationClock)

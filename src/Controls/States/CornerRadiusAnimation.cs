@@ -36,8 +36,6 @@ internal sealed class CornerRadiusAnimation : AnimationTimeline
 
     public override Type TargetPropertyType => typeof(CornerRadius);
 
-    public override bool IsDestinationDefault => To is null;
-
     protected override Freezable CreateInstanceCore() => new CornerRadiusAnimation();
 
     public override object GetCurrentValue(object defaultOriginValue, object defaultDestinationValue, AnimationClock animationClock)
