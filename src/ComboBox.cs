@@ -434,8 +434,8 @@ public class ComboBox : System.Windows.Controls.ComboBox
                 typeof(ComboBox),
                 new PropertyMetadata(null));
 
-        // The default is null, which the coercion passes through. Only concrete time spans can be
-        // assigned.
+        // The default is null, which the coercion passes through. Only concrete time spans are
+        // kept; an open-ended one is coerced to null.
         EditableButtonBackgroundTransitionDurationProperty = DependencyProperty.Register(
                 "EditableButtonBackgroundTransitionDuration",
                 typeof(Duration?),
@@ -910,7 +910,7 @@ public class ComboBox : System.Windows.Controls.ComboBox
 
     /// <summary>
     /// Non-nullable Duration. This value comes from the StateManager property and is not subject to
-    /// the EditableButton coercion, so an Automatic or Forever value is not rejected here.
+    /// the EditableButton coercion, so an Automatic or Forever value is not coerced to null here.
     /// </summary>
     public Duration DefaultTransitionDuration { get => (Duration)GetValue(DefaultTransitionDurationProperty); set => SetValue(DefaultTransitionDurationProperty, value); }
     public IEasingFunction DefaultEasingFunction { get => (IEasingFunction)GetValue(DefaultEasingFunctionProperty); set => SetValue(DefaultEasingFunctionProperty, value); }
@@ -1049,8 +1049,8 @@ public class ComboBox : System.Windows.Controls.ComboBox
     public System.Windows.Media.Brush? EditableButtonBackground { get => (System.Windows.Media.Brush)GetValue(EditableButtonBackgroundProperty); set => SetValue(EditableButtonBackgroundProperty, value); }
     public IEasingFunction? EditableButtonBackgroundEasingFunction { get => (IEasingFunction?)GetValue(EditableButtonBackgroundEasingFunctionProperty); set => SetValue(EditableButtonBackgroundEasingFunctionProperty, value); }
     /// <summary>
-    /// Assigning Duration.Automatic or Duration.Forever through this setter raises
-    /// ArgumentException from CoerceNullableDuration. The same applies to every EditableButton
+    /// Assigning Duration.Automatic or Duration.Forever through this setter reads back as null,
+    /// coerced by CoerceNullableDuration. The same applies to every EditableButton
     /// transition-duration setter.
     /// </summary>
     public Duration? EditableButtonBackgroundTransitionDuration { get => (Duration?)GetValue(EditableButtonBackgroundTransitionDurationProperty); set => SetValue(EditableButtonBackgroundTransitionDurationProperty, value); }
@@ -1151,11 +1151,11 @@ public class ComboBox : System.Windows.Controls.ComboBox
     /// <summary>
     /// Coercion callback shared by every EditableButton transition-duration property. Null passes
     /// through unchanged and means no duration is set. A Duration with no TimeSpan
-    /// (Duration.Automatic or Duration.Forever) is rejected with ArgumentException, which WPF
-    /// raises from the SetValue, style setter or binding that supplied it. A concrete span such as
-    /// 0.2 s is returned as given.
+    /// (Duration.Automatic or Duration.Forever) is coerced to null, so a style setter or binding
+    /// that supplies one falls back to the other durations instead of failing. A concrete span
+    /// such as 0.2 s is returned as given.
     /// </summary>
-    private static object CoerceNullableDuration(DependencyObject d, object baseValue)
+    private static object? CoerceNullableDuration(DependencyObject d, object baseValue)
     {
         // A boxed Duration? with a value unboxes as Duration, so this pattern catches every
         // non-null value of these properties.
@@ -1165,10 +1165,8 @@ public class ComboBox : System.Windows.Controls.ComboBox
             // still accepted and means an instant change.
             if (!baseDuration.HasTimeSpan)
             {
-                // A coerce callback cannot refuse a value by returning something else here,
-                // because every other value is returned as is. Throwing is the only way an
-                // open-ended duration is kept out of these properties.
-                throw new ArgumentException();
+                // An open-ended duration is kept out of these properties by reading it as unset.
+                return null;
             }
         }
 
